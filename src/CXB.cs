@@ -1,0 +1,199 @@
+using System;
+using UnityEngine;
+
+namespace A
+{
+    /// <summary>
+    /// 官兵待机动作
+    /// </summary>
+    [Serializable]
+    public class CXB
+    {
+        /// <summary>
+        /// Eighteen clip and speed pairs. Each speed defaults to 1, so playback is unchanged until
+        /// a speed is edited.
+        /// </summary>
+        public UnityEngine.AnimationClip dz;
+
+        public float ea = 1f;
+
+        public UnityEngine.AnimationClip C;
+
+        public float eb = 1f;
+
+        public UnityEngine.AnimationClip D;
+
+        public float ec = 1f;
+
+        public UnityEngine.AnimationClip E;
+
+        public float ed = 1f;
+
+        public UnityEngine.AnimationClip G;
+
+        public float ee = 1f;
+
+        public UnityEngine.AnimationClip H;
+
+        public float ef = 1f;
+
+        public UnityEngine.AnimationClip I;
+
+        public float eg = 1f;
+
+        public UnityEngine.AnimationClip J;
+
+        public float eh = 1f;
+
+        public UnityEngine.AnimationClip K;
+
+        public float ei = 1f;
+
+        public UnityEngine.AnimationClip M;
+
+        public float ej = 1f;
+
+        public UnityEngine.AnimationClip N;
+
+        public float ek = 1f;
+
+        public UnityEngine.AnimationClip O;
+
+        public float el = 1f;
+
+        public UnityEngine.AnimationClip P;
+
+        public float em = 1f;
+
+        public UnityEngine.AnimationClip Q;
+
+        public float en = 1f;
+
+        public UnityEngine.AnimationClip R;
+
+        public float eo = 1f;
+
+        public UnityEngine.AnimationClip S;
+
+        public float ep = 1f;
+
+        public UnityEngine.AnimationClip U;
+
+        public float eq = 1f;
+
+        public UnityEngine.AnimationClip V;
+
+        public float er = 1f;
+
+        /// <summary>
+        /// Sets the playback speed of one clip on the given Animation and returns the clip
+        /// unchanged. A null clip, a null Animation, or a clip missing from the Animation all leave
+        /// everything untouched.
+        /// </summary>
+        private UnityEngine.AnimationClip SetClipSpeed(Animation animation, UnityEngine.AnimationClip clip, float speed)
+        {
+            // An unassigned slot is not an error. It returns null without logging.
+            if (clip == null)
+            {
+                return clip;
+            }
+
+            // Logged only when a clip is assigned but there is no Animation to apply it to.
+            if (animation == null)
+            {
+                Debug.LogError(clip.name + " is Not Exist");
+                return clip;
+            }
+
+            // The state is found by clip name. A clip that is not added to this Animation returns
+            // null here.
+            AnimationState animationState = animation[clip.name];
+            if (animationState == null)
+            {
+                return clip;
+            }
+
+            // This changes the shared state, so it lasts until something else sets the speed
+            // again.
+            animationState.speed = speed;
+            return clip;
+        }
+
+        /// <summary>
+        /// Applies every slot's speed. Empty slots are skipped one by one, so a partly filled
+        /// preset is fine.
+        /// </summary>
+        public void B(Animation B)
+        {
+            SetClipSpeed(B, dz, ea);
+            SetClipSpeed(B, C, eb);
+            SetClipSpeed(B, D, ec);
+            SetClipSpeed(B, E, ed);
+            SetClipSpeed(B, G, ee);
+            SetClipSpeed(B, H, ef);
+            SetClipSpeed(B, I, eg);
+            SetClipSpeed(B, J, eh);
+            SetClipSpeed(B, K, ei);
+            SetClipSpeed(B, M, ej);
+            SetClipSpeed(B, N, ek);
+            SetClipSpeed(B, O, el);
+            SetClipSpeed(B, P, em);
+            SetClipSpeed(B, Q, en);
+            SetClipSpeed(B, R, eo);
+            SetClipSpeed(B, S, ep);
+            SetClipSpeed(B, U, eq);
+            SetClipSpeed(B, V, er);
+        }
+
+        /// <summary>
+        /// Picks one slot by JUB and returns its clip after setting its speed. Values not listed
+        /// fall back to dz with speed ea.
+        /// </summary>
+        public UnityEngine.AnimationClip B(Animation B, JUB C, float D)
+        {
+            switch (C)
+            {
+                case JUB.C:
+                    // Only this case scales by D. For example, eb 1.2 and D 0.5 give 0.6. All
+                    // other cases ignore D.
+                    return SetClipSpeed(B, this.C, eb * D);
+                case JUB.D:
+                    return SetClipSpeed(B, this.D, ec);
+                case JUB.E:
+                    return SetClipSpeed(B, E, ed);
+                case JUB.G:
+                    return SetClipSpeed(B, G, ee);
+                case JUB.H:
+                    return SetClipSpeed(B, H, ef);
+                case JUB.I:
+                    return SetClipSpeed(B, I, eg);
+                case JUB.J:
+                    return SetClipSpeed(B, J, eh);
+                case JUB.K:
+                    return SetClipSpeed(B, K, ei);
+                case JUB.M:
+                    return SetClipSpeed(B, M, ej);
+                // The JUB case names do not follow the slot names here. For example, P maps to N
+                // and S maps to O, so keep the pairs as written when editing.
+                case JUB.P:
+                    return SetClipSpeed(B, N, ek);
+                case JUB.S:
+                    return SetClipSpeed(B, O, el);
+                case JUB.N:
+                    return SetClipSpeed(B, P, em);
+                case JUB.Q:
+                    return SetClipSpeed(B, Q, en);
+                case JUB.U:
+                    return SetClipSpeed(B, R, eo);
+                case JUB.O:
+                    return SetClipSpeed(B, S, ep);
+                case JUB.R:
+                    return SetClipSpeed(B, U, eq);
+                case JUB.V:
+                    return SetClipSpeed(B, V, er);
+                default:
+                    return SetClipSpeed(B, dz, ea);
+            }
+        }
+    }
+}

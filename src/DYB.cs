@@ -1,0 +1,64 @@
+using System;
+
+namespace A
+{
+    [Serializable]
+    public class DYB
+    {
+        /// <summary>
+        /// Four components, each wrapped from 10.
+        /// </summary>
+        public OYB fw = OYB.B(10);
+
+        public OYB fx = OYB.B(10);
+
+        public OYB fy = OYB.B(10);
+
+        public OYB E = OYB.B(10);
+
+        /// <summary>
+        /// Copies the field references into a new DYB. Only the DYB is new; OYB values are shared
+        /// or copied according to OYB's type.
+        /// </summary>
+        public DYB B()
+        {
+            return new DYB
+            {
+                fy = fy,
+                fw = fw,
+                E = E,
+                fx = fx
+            };
+        }
+
+        /// <summary>
+        /// Multiplies component by component after unwrapping. For example, 10 and 10 give 100.
+        /// Neither input is changed, and a null input throws.
+        /// </summary>
+        public static DYB C(DYB B, DYB C)
+        {
+            return new DYB
+            {
+                fw = OYB.B(OYB.C(B.fw) * OYB.C(C.fw)),
+                fx = OYB.B(OYB.C(B.fx) * OYB.C(C.fx)),
+                fy = OYB.B(OYB.C(B.fy) * OYB.C(C.fy)),
+                E = OYB.B(OYB.C(B.E) * OYB.C(C.E))
+            };
+        }
+
+        /// <summary>
+        /// Adds component by component after unwrapping. For example, 10 and 10 give 20. Neither
+        /// input is changed.
+        /// </summary>
+        public static DYB D(DYB B, DYB C)
+        {
+            return new DYB
+            {
+                fw = OYB.B(OYB.C(B.fw) + OYB.C(C.fw)),
+                fx = OYB.B(OYB.C(B.fx) + OYB.C(C.fx)),
+                fy = OYB.B(OYB.C(B.fy) + OYB.C(C.fy)),
+                E = OYB.B(OYB.C(B.E) + OYB.C(C.E))
+            };
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+    /// <summary>
+    /// 官兵颜色增幅
+    /// </summary>
+    [Serializable]
+    public class EYB : WSB
+    {
+    }
+}

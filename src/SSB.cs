@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+namespace A
+{
+    /// <summary>
+    /// 天赋基础数据设定
+    /// </summary>
+    [Serializable]
+    public abstract class SSB
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+    /// <summary>
+    /// 范围光效
+    /// </summary>
+    [Serializable]
+    public class WTB : VTB
+    {
+    }
+}
