@@ -1,0 +1,9 @@
+namespace A
+{
+    public enum YTB
+    {
+        B,
+        C,
+        D
+    }
+}
