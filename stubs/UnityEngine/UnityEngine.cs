@@ -9,7 +9,10 @@ namespace UnityEngine
 {
     public class Object
     {
-        public string name { get; set; }
+        /// <summary>
+        /// Empty until set, as in Unity, so a lookup by the name of an unnamed clip finds nothing.
+        /// </summary>
+        public string name { get; set; } = "";
     }
 
     public class GameObject : Object

@@ -55,10 +55,11 @@ public class IdleActionTests
     [Fact]
     public void An_empty_slot_gives_null_and_a_missing_clip_is_left_alone()
     {
-        CXB idle = new CXB { G = new AnimationClip { name = "never added" }, ee = 3f };
+        CXB idle = new CXB { G = new AnimationClip { name = "never added" }, ee = 3f, H = new AnimationClip() };
 
         Assert.Null(idle.B(animation, JUB.E, 1f));
         Assert.Same(idle.G, idle.B(animation, JUB.G, 1f));
+        Assert.Same(idle.H, idle.B(animation, JUB.H, 1f));
         Assert.Null(animation["never added"]);
     }
 
