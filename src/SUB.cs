@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 namespace A
 {
@@ -76,13 +75,4 @@ namespace A
             return B().ToString();
         }
     }
-}
-
-/// <summary>
-/// Outside namespace A. Values default to an unchanged scale and no offset.
-/// </summary>
-public class FixHeadPosition : MonoBehaviour
-{
-    public Vector3 localScale = Vector3.one;
-    public Vector3 localPosition = Vector3.zero;
 }
