@@ -123,76 +123,76 @@ namespace A
         /// Applies every slot's speed. Empty slots are skipped one by one, so a partly filled
         /// preset is fine.
         /// </summary>
-        public void B(Animation B)
+        public void B(Animation animation)
         {
-            SetClipSpeed(B, dz, ea);
-            SetClipSpeed(B, C, eb);
-            SetClipSpeed(B, D, ec);
-            SetClipSpeed(B, E, ed);
-            SetClipSpeed(B, G, ee);
-            SetClipSpeed(B, H, ef);
-            SetClipSpeed(B, I, eg);
-            SetClipSpeed(B, J, eh);
-            SetClipSpeed(B, K, ei);
-            SetClipSpeed(B, M, ej);
-            SetClipSpeed(B, N, ek);
-            SetClipSpeed(B, O, el);
-            SetClipSpeed(B, P, em);
-            SetClipSpeed(B, Q, en);
-            SetClipSpeed(B, R, eo);
-            SetClipSpeed(B, S, ep);
-            SetClipSpeed(B, U, eq);
-            SetClipSpeed(B, V, er);
+            SetClipSpeed(animation, dz, ea);
+            SetClipSpeed(animation, C, eb);
+            SetClipSpeed(animation, D, ec);
+            SetClipSpeed(animation, E, ed);
+            SetClipSpeed(animation, G, ee);
+            SetClipSpeed(animation, H, ef);
+            SetClipSpeed(animation, I, eg);
+            SetClipSpeed(animation, J, eh);
+            SetClipSpeed(animation, K, ei);
+            SetClipSpeed(animation, M, ej);
+            SetClipSpeed(animation, N, ek);
+            SetClipSpeed(animation, O, el);
+            SetClipSpeed(animation, P, em);
+            SetClipSpeed(animation, Q, en);
+            SetClipSpeed(animation, R, eo);
+            SetClipSpeed(animation, S, ep);
+            SetClipSpeed(animation, U, eq);
+            SetClipSpeed(animation, V, er);
         }
 
         /// <summary>
         /// Picks one slot by JUB and returns its clip after setting its speed. Values not listed
         /// fall back to dz with speed ea.
         /// </summary>
-        public UnityEngine.AnimationClip B(Animation B, JUB C, float D)
+        public UnityEngine.AnimationClip B(Animation animation, JUB action, float speedFactor)
         {
-            switch (C)
+            switch (action)
             {
                 case JUB.C:
-                    // Only this case scales by D. For example, eb 1.2 and D 0.5 give 0.6. All
-                    // other cases ignore D.
-                    return SetClipSpeed(B, this.C, eb * D);
+                    // Only this case scales by speedFactor. For example, eb 1.2 and speedFactor 0.5
+                    // give 0.6. All other cases ignore speedFactor.
+                    return SetClipSpeed(animation, C, eb * speedFactor);
                 case JUB.D:
-                    return SetClipSpeed(B, this.D, ec);
+                    return SetClipSpeed(animation, D, ec);
                 case JUB.E:
-                    return SetClipSpeed(B, E, ed);
+                    return SetClipSpeed(animation, E, ed);
                 case JUB.G:
-                    return SetClipSpeed(B, G, ee);
+                    return SetClipSpeed(animation, G, ee);
                 case JUB.H:
-                    return SetClipSpeed(B, H, ef);
+                    return SetClipSpeed(animation, H, ef);
                 case JUB.I:
-                    return SetClipSpeed(B, I, eg);
+                    return SetClipSpeed(animation, I, eg);
                 case JUB.J:
-                    return SetClipSpeed(B, J, eh);
+                    return SetClipSpeed(animation, J, eh);
                 case JUB.K:
-                    return SetClipSpeed(B, K, ei);
+                    return SetClipSpeed(animation, K, ei);
                 case JUB.M:
-                    return SetClipSpeed(B, M, ej);
+                    return SetClipSpeed(animation, M, ej);
                 // The JUB case names do not follow the slot names here. For example, P maps to N
                 // and S maps to O, so keep the pairs as written when editing.
                 case JUB.P:
-                    return SetClipSpeed(B, N, ek);
+                    return SetClipSpeed(animation, N, ek);
                 case JUB.S:
-                    return SetClipSpeed(B, O, el);
+                    return SetClipSpeed(animation, O, el);
                 case JUB.N:
-                    return SetClipSpeed(B, P, em);
+                    return SetClipSpeed(animation, P, em);
                 case JUB.Q:
-                    return SetClipSpeed(B, Q, en);
+                    return SetClipSpeed(animation, Q, en);
                 case JUB.U:
-                    return SetClipSpeed(B, R, eo);
+                    return SetClipSpeed(animation, R, eo);
                 case JUB.O:
-                    return SetClipSpeed(B, S, ep);
+                    return SetClipSpeed(animation, S, ep);
                 case JUB.R:
-                    return SetClipSpeed(B, U, eq);
+                    return SetClipSpeed(animation, U, eq);
                 case JUB.V:
-                    return SetClipSpeed(B, V, er);
+                    return SetClipSpeed(animation, V, er);
                 default:
-                    return SetClipSpeed(B, dz, ea);
+                    return SetClipSpeed(animation, dz, ea);
             }
         }
     }

@@ -35,14 +35,14 @@ namespace A
         /// Multiplies component by component after unwrapping. For example, 10 and 10 give 100.
         /// Neither input is changed, and a null input throws.
         /// </summary>
-        public static DYB C(DYB B, DYB C)
+        public static DYB C(DYB left, DYB right)
         {
             return new DYB
             {
-                fw = OYB.B(OYB.C(B.fw) * OYB.C(C.fw)),
-                fx = OYB.B(OYB.C(B.fx) * OYB.C(C.fx)),
-                fy = OYB.B(OYB.C(B.fy) * OYB.C(C.fy)),
-                E = OYB.B(OYB.C(B.E) * OYB.C(C.E))
+                fw = OYB.B(OYB.C(left.fw) * OYB.C(right.fw)),
+                fx = OYB.B(OYB.C(left.fx) * OYB.C(right.fx)),
+                fy = OYB.B(OYB.C(left.fy) * OYB.C(right.fy)),
+                E = OYB.B(OYB.C(left.E) * OYB.C(right.E))
             };
         }
 
@@ -50,14 +50,14 @@ namespace A
         /// Adds component by component after unwrapping. For example, 10 and 10 give 20. Neither
         /// input is changed.
         /// </summary>
-        public static DYB D(DYB B, DYB C)
+        public static DYB D(DYB left, DYB right)
         {
             return new DYB
             {
-                fw = OYB.B(OYB.C(B.fw) + OYB.C(C.fw)),
-                fx = OYB.B(OYB.C(B.fx) + OYB.C(C.fx)),
-                fy = OYB.B(OYB.C(B.fy) + OYB.C(C.fy)),
-                E = OYB.B(OYB.C(B.E) + OYB.C(C.E))
+                fw = OYB.B(OYB.C(left.fw) + OYB.C(right.fw)),
+                fx = OYB.B(OYB.C(left.fx) + OYB.C(right.fx)),
+                fy = OYB.B(OYB.C(left.fy) + OYB.C(right.fy)),
+                E = OYB.B(OYB.C(left.E) + OYB.C(right.E))
             };
         }
     }

@@ -10,14 +10,14 @@ namespace A
     {
         public int value;
 
-        public static OYB B(int B)
+        public static OYB B(int number)
         {
-            return new OYB { value = B };
+            return new OYB { value = number };
         }
 
-        public static int C(OYB B)
+        public static int C(OYB wrapped)
         {
-            return B.value;
+            return wrapped.value;
         }
     }
 }

@@ -14,19 +14,19 @@ namespace A
         /// </summary>
         private OYB encoded;
 
-        public SUB(float B)
+        public SUB(float value)
         {
             // The float's bits are reinterpreted as an int, not converted by value, so 1.5f is
             // stored as its IEEE bit pattern rather than as 1. NaN and infinities keep their bits.
-            encoded = OYB.B(BitConverter.ToInt32(BitConverter.GetBytes(B), 0));
+            encoded = OYB.B(BitConverter.ToInt32(BitConverter.GetBytes(value), 0));
         }
 
         /// <summary>
         /// Overwrites the value in place. On a struct this only affects the copy it is called on.
         /// </summary>
-        public void gz(float B)
+        public void gz(float value)
         {
-            encoded = OYB.B(BitConverter.ToInt32(BitConverter.GetBytes(B), 0));
+            encoded = OYB.B(BitConverter.ToInt32(BitConverter.GetBytes(value), 0));
         }
 
         /// <summary>
@@ -35,28 +35,27 @@ namespace A
         /// </summary>
         public float B()
         {
-            int num = OYB.C(encoded);
             // BitConverter uses the same byte order in both directions, so the round trip holds on
             // any platform.
-            return BitConverter.ToSingle(BitConverter.GetBytes(num), 0);
+            return BitConverter.ToSingle(BitConverter.GetBytes(OYB.C(encoded)), 0);
         }
 
         /// <summary>
         /// 浮点数转化
         /// </summary>
-        public static SUB B(float B)
+        public static SUB B(float value)
         {
             // Same as calling the constructor.
-            return new SUB(B);
+            return new SUB(value);
         }
 
         /// <summary>
         /// 转化回浮点数
         /// </summary>
-        public static float C(SUB B)
+        public static float C(SUB value)
         {
             // Reads a copy, because SUB is passed by value.
-            return B.B();
+            return value.B();
         }
 
         /// <summary>
@@ -65,8 +64,7 @@ namespace A
         public static void ha()
         {
             // Wraps 4 and unwraps it again, discarding the result.
-            OYB oybpowersub = OYB.B(4);
-            OYB.C(oybpowersub);
+            OYB.C(OYB.B(4));
         }
 
         public override string ToString()

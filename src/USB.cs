@@ -15,22 +15,21 @@ namespace A
         {
             // A queue keeps the children in Transform order, so the returned array matches the
             // order shown in the hierarchy.
-            Queue<KSB> cacheList = new Queue<KSB>();
-            USB talentBase;
+            Queue<KSB> talents = new Queue<KSB>();
             // Only direct children are visited. Presets on grandchildren are not included unless
             // they are collected separately.
             foreach (Transform item in base.transform)
             {
                 // Children with no USB component are skipped, so plain helper objects can sit
                 // under a preset. A child with several USB components yields only the first one.
-                talentBase = item.GetComponent<USB>();
+                USB talentBase = item.GetComponent<USB>();
                 if (talentBase != null)
                 {
-                    cacheList.Enqueue(talentBase);
+                    talents.Enqueue(talentBase);
                 }
             }
             // With no qualifying children the result is an empty array, never null.
-            return cacheList.ToArray();
+            return talents.ToArray();
         }
     }
 }
