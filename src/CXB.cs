@@ -13,75 +13,75 @@ namespace A
         /// Eighteen clip and speed pairs. Each speed defaults to 1, so playback is unchanged until
         /// a speed is edited.
         /// </summary>
-        public UnityEngine.AnimationClip dz;
+        public AnimationClip dz;
 
         public float ea = 1f;
 
-        public UnityEngine.AnimationClip C;
+        public AnimationClip C;
 
         public float eb = 1f;
 
-        public UnityEngine.AnimationClip D;
+        public AnimationClip D;
 
         public float ec = 1f;
 
-        public UnityEngine.AnimationClip E;
+        public AnimationClip E;
 
         public float ed = 1f;
 
-        public UnityEngine.AnimationClip G;
+        public AnimationClip G;
 
         public float ee = 1f;
 
-        public UnityEngine.AnimationClip H;
+        public AnimationClip H;
 
         public float ef = 1f;
 
-        public UnityEngine.AnimationClip I;
+        public AnimationClip I;
 
         public float eg = 1f;
 
-        public UnityEngine.AnimationClip J;
+        public AnimationClip J;
 
         public float eh = 1f;
 
-        public UnityEngine.AnimationClip K;
+        public AnimationClip K;
 
         public float ei = 1f;
 
-        public UnityEngine.AnimationClip M;
+        public AnimationClip M;
 
         public float ej = 1f;
 
-        public UnityEngine.AnimationClip N;
+        public AnimationClip N;
 
         public float ek = 1f;
 
-        public UnityEngine.AnimationClip O;
+        public AnimationClip O;
 
         public float el = 1f;
 
-        public UnityEngine.AnimationClip P;
+        public AnimationClip P;
 
         public float em = 1f;
 
-        public UnityEngine.AnimationClip Q;
+        public AnimationClip Q;
 
         public float en = 1f;
 
-        public UnityEngine.AnimationClip R;
+        public AnimationClip R;
 
         public float eo = 1f;
 
-        public UnityEngine.AnimationClip S;
+        public AnimationClip S;
 
         public float ep = 1f;
 
-        public UnityEngine.AnimationClip U;
+        public AnimationClip U;
 
         public float eq = 1f;
 
-        public UnityEngine.AnimationClip V;
+        public AnimationClip V;
 
         public float er = 1f;
 
@@ -90,7 +90,7 @@ namespace A
         /// unchanged. A null clip, a null Animation, or a clip missing from the Animation all leave
         /// everything untouched.
         /// </summary>
-        private UnityEngine.AnimationClip SetClipSpeed(Animation animation, UnityEngine.AnimationClip clip, float speed)
+        private AnimationClip SetClipSpeed(Animation animation, AnimationClip clip, float speed)
         {
             // An unassigned slot is not an error. It returns null without logging.
             if (clip == null)
@@ -149,7 +149,7 @@ namespace A
         /// Picks one slot by JUB and returns its clip after setting its speed. Values not listed
         /// fall back to dz with speed ea.
         /// </summary>
-        public UnityEngine.AnimationClip B(Animation animation, JUB action, float speedFactor)
+        public AnimationClip B(Animation animation, JUB action, float speedFactor)
         {
             switch (action)
             {

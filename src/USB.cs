@@ -18,7 +18,7 @@ namespace A
             Queue<KSB> talents = new Queue<KSB>();
             // Only direct children are visited. Presets on grandchildren are not included unless
             // they are collected separately.
-            foreach (Transform item in base.transform)
+            foreach (Transform item in transform)
             {
                 // Children with no USB component are skipped, so plain helper objects can sit
                 // under a preset. A child with several USB components yields only the first one.
