@@ -17,8 +17,8 @@ namespace A
         public OYB E = OYB.B(10);
 
         /// <summary>
-        /// Copies the field references into a new DYB. Only the DYB is new; OYB values are shared
-        /// or copied according to OYB's type.
+        /// Copies the four values into a new DYB. OYB is a struct, so the copy shares nothing with
+        /// this one.
         /// </summary>
         public DYB B()
         {

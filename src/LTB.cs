@@ -9,7 +9,7 @@ namespace A
     public class LTB : WSB
     {
         /// <summary>
-        /// B and C are new strings. They do not replace any field of WSB, whose own B is a bool.
+        /// B and C are strings. B hides WSB's bool B; C is a field of its own.
         /// </summary>
         public string B;
 

@@ -9,8 +9,8 @@ namespace A
     public struct SUB
     {
         /// <summary>
-        /// The only state. A default-constructed SUB holds whatever OYB's default gives, not a
-        /// wrapped 0f.
+        /// The only state. A default-constructed SUB holds OYB's default, the bits 0, which read
+        /// back as 0f.
         /// </summary>
         private OYB encoded;
 

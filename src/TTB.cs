@@ -6,8 +6,8 @@ namespace A
     public class TTB : YSB
     {
         /// <summary>
-        /// The B and C strings here hide YSB.B and XSB.B. Which field is read depends on the static
-        /// type used.
+        /// The B string here hides YSB.B, and C is a field of its own. Which B is read depends on the
+        /// static type used.
         /// </summary>
         public TTB()
         {

@@ -6,7 +6,7 @@ namespace A
     public sealed class UXB : SSB
     {
         /// <summary>
-        /// Every bool except none defaults to true, so a new preset starts fully enabled.
+        /// Every bool defaults to true, so a new preset starts fully enabled.
         /// </summary>
         public YTB B;
 
